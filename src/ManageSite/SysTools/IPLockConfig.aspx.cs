@@ -16,6 +16,7 @@ public partial class ManageSite_SysTools_AccessRestriction : System.Web.UI.Page
     protected RadioButtonList LockIPType;
     protected Button Button1;
     protected HtmlForm form1;
+    protected HtmlTextArea IpAscx1, IpAscx2;
     B_Admin badmin = new B_Admin();
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -41,7 +42,7 @@ public partial class ManageSite_SysTools_AccessRestriction : System.Web.UI.Page
         try
         {
             ssc.Update(config);
-            function.WriteSuccessMsg("<li>IP访问限定配置保存成功！</li>", "/ManageSite/SysTools/AccessRestriction.aspx");
+            function.WriteSuccessMsg("<li>IP访问限定配置保存成功！</li>", "IPLockConfig.aspx");
         }
         catch (FileNotFoundException)
         {
@@ -49,7 +50,7 @@ public partial class ManageSite_SysTools_AccessRestriction : System.Web.UI.Page
         }
         catch (UnauthorizedAccessException)
         {
-            function.WriteErrMsg("<li>检查您的服务器是否给配置文件或文件夹配置了写入权限。</li>", "/ManageSite/SysTools/AccessRestriction.aspx");
+            function.WriteErrMsg("<li>检查您的服务器是否给配置文件或文件夹配置了写入权限。</li>", "IPLockConfig.aspx");
         }
 
     }
