@@ -38,10 +38,9 @@ public partial class ManageSite_SysTools_AccessRestriction : System.Web.UI.Page
         config.IPLockConfig.LockIPType = this.LockIPType.SelectedValue;
         config.IPLockConfig.LockIPWhite = this.IpAscx1.Value;
         config.IPLockConfig.LockIPBlack = this.IpAscx2.Value;
-        SiteConfig ssc = new SiteConfig();
         try
         {
-            ssc.Update(config);
+            new SiteConfig().Update(config);
             function.WriteSuccessMsg("<li>IP访问限定配置保存成功！</li>", "IPLockConfig.aspx");
         }
         catch (FileNotFoundException)
